@@ -244,11 +244,11 @@ namespace WallManager
             this.timerNumericUpDown.Enabled = false;
             this.timerNumericUpDown.InterceptArrowKeys = false;
             this.timerNumericUpDown.Location = new System.Drawing.Point(83, 20);
-            this.timerNumericUpDown.Maximum = new decimal(new decimal(new int[] {
+            this.timerNumericUpDown.Maximum = new decimal(new int[] {
             3600,
             0,
             0,
-            0}));
+            0});
             this.timerNumericUpDown.Name = "timerNumericUpDown";
             this.timerNumericUpDown.Size = new System.Drawing.Size(62, 22);
             this.timerNumericUpDown.TabIndex = 1;

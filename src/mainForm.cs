@@ -234,7 +234,7 @@ namespace WallManager
         /* Imposta il wallpaper scelto */
         private void setWallpaper(int id)
         {   
-            String wallpaperFilePath = wallpaperFolderTextBox.Text + "\\" + wallpaperDataSet.Wallpaper.FindByid(id).path;
+            String wallpaperFilePath = Path.Combine(wallpaperFolderTextBox.Text, wallpaperDataSet.Wallpaper.FindByid(id).path);
             if (File.Exists(wallpaperFilePath))
             {
                 SystemParametersInfo(SPI_SETDESKWALLPAPER, 0,
@@ -276,6 +276,7 @@ namespace WallManager
                 scansioneRootFolder(wallpaperFolderBrowserDialog.SelectedPath);
                 wallpaperFolderTextBox.Text = wallpaperFolderBrowserDialog.SelectedPath;
                 wallpaperFolderWatcher.Path = wallpaperFolderTextBox.Text;
+                wallpaperFolderWatcher.EnableRaisingEvents = true;
                 WallManager.Properties.Settings.Default["wallpaperRootFolder"] = wallpaperFolderTextBox.Text;
                 WallManager.Properties.Settings.Default.Save();
             }
@@ -344,7 +345,7 @@ namespace WallManager
 
         private void mainForm_Load(object sender, EventArgs e)
         {
-            Text += WallManager.Properties.Settings.Default["Version"];
+            Text += WallManager.Properties.Settings.Default["version"];
             setWallpaperCheckBoxActive((string)WallManager.Properties.Settings.Default["wallpaperStyle"]);
             // Carica xml
             if (File.Exists(Application.StartupPath + "\\" + xmlPath))
@@ -485,7 +486,14 @@ namespace WallManager
                 wallpaperListBox.SetSelected(newIndex, true);
                 currentWallpaperIndex = newIndex;
 
-                Image image = Image.FromFile(wallpaperFolderTextBox.Text + "\\" + wallpaperDataSet.Wallpaper.FindByid((int)wallpaperListBox.SelectedValue).path);
+                String imagePath = Path.Combine(wallpaperFolderTextBox.Text, wallpaperDataSet.Wallpaper.FindByid((int)wallpaperListBox.SelectedValue).path);
+                // A picture no longer on disk goes to setWallpaper, which drops it and takes another.
+                if (!File.Exists(imagePath))
+                {
+                    setWallpaper((int)wallpaperListBox.SelectedValue);
+                    return;
+                }
+                Image image = Image.FromFile(imagePath);
 
                 int totalScreenArea;
                 int imageArea;
@@ -597,8 +605,9 @@ namespace WallManager
 
         private void mainForm_SizeChanged(object sender, EventArgs e)
         {
-            // Minimizing hides the form to the tray and records it as hidden.
-            if (this.WindowState == FormWindowState.Minimized)
+            // Minimizing hides the form to the tray and records it as hidden. Only a form that is
+            // showing is hidden: SizeChanged also fires on a form that is already hidden.
+            if (this.WindowState == FormWindowState.Minimized && Opacity > 0)
                 nascondiForm();
         }
 
