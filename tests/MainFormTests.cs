@@ -97,6 +97,15 @@ public class MainFormTests
         return path;
     }
 
+    // Starts with these small pictures in the folder, chosen.
+    void startWith(params string[] names)
+    {
+        foreach (string name in names)
+            picture(name, 4, 4, Color.Red);
+        start();
+        choose(folder);
+    }
+
     // Acts on the next dialog of that type as soon as it shows, while its ShowDialog runs.
     void whenShown(string typeName, Action<Form> act)
     {
@@ -245,11 +254,7 @@ public class MainFormTests
     [Test]
     public void NextSetsAnotherPictureEachTime()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        picture("b.jpg", 4, 4, Color.Red);
-        picture("c.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg", "b.jpg", "c.jpg");
         string previous = desktopWallpaper();
         for (int i = 0; i < 5; i++)
         {
@@ -263,9 +268,7 @@ public class MainFormTests
     [Test]
     public void NextLeavesASinglePicture()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg");
         string before = desktopWallpaper();
         trayNext();
         Assert.AreEqual(before, desktopWallpaper());
@@ -274,14 +277,11 @@ public class MainFormTests
     [Test]
     public void NextDropsAPictureGoneFromDisk()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        string gone = picture("b.jpg", 4, 4, Color.Red);
-        picture("c.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg", "b.jpg", "c.jpg");
         form.Dispose();
         form = null;
-        File.Delete(gone);
+        // Deleted while the program is closed: the list read at the start still holds it.
+        File.Delete(Path.Combine(folder, "b.jpg"));
         start();
         // The first Next leaves the first row; the draw is random, so Next runs until b.jpg is met.
         for (int i = 0; i < 50 && listed().Length == 3; i++)
@@ -294,20 +294,15 @@ public class MainFormTests
     [Test]
     public void DoubleClickSetsThatPicture()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        string b = picture("b.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg", "b.jpg");
         doubleClick(1);
-        Assert.AreEqual(b, desktopWallpaper());
+        Assert.AreEqual(Path.Combine(folder, "b.jpg"), desktopWallpaper());
     }
 
     [Test]
     public void PositionWritesItsStyleAndIsRestored()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg");
         string[,] positions = {
             { "centerRadioButton", "0", "0" }, { "tileRadioButton", "0", "1" }, { "fillRadioButton", "10", "0" },
             { "adaptRadioButton", "6", "0" }, { "extendRadioButton", "2", "0" } };
@@ -355,10 +350,7 @@ public class MainFormTests
     [Test]
     public void TimerChangesTheWallpaper()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        picture("b.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg", "b.jpg");
         control<CheckBox>("timerCheckbox").Checked = true;
         control<NumericUpDown>("timerNumericUpDown").Value = 2;
         System.Windows.Forms.Timer timer = control<System.Windows.Forms.Timer>("wallpaperChangeTimer");
@@ -376,11 +368,8 @@ public class MainFormTests
     [Test]
     public void HotkeysDialogRegistersAndWmHotkeyRunsThem()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        picture("b.jpg", 4, 4, Color.Red);
         Settings.Default.deleteHotkeyChar = 'D';
-        start();
-        choose(folder);
+        startWith("a.jpg", "b.jpg");
         Hotkeys.GlobalHotkey old = form.hotkeys["next"];
         whenShown("hotkeysForm", dialog =>
         {
@@ -476,10 +465,7 @@ public class MainFormTests
     [Test]
     public void ChangeAtStartupSetsAWallpaperAtTheStart()
     {
-        picture("a.jpg", 4, 4, Color.Red);
-        picture("b.jpg", 4, 4, Color.Red);
-        start();
-        choose(folder);
+        startWith("a.jpg", "b.jpg");
         control<CheckBox>("changeAtStartupCheckBox").Checked = true;
         Assert.IsTrue(Settings.Default.changeAtStartup);
         SystemParametersInfo(0x14, 0, new StringBuilder(""), 0);
