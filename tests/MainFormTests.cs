@@ -46,14 +46,13 @@ public class MainFormTests
         Directory.Delete(folder, true);
     }
 
-    mainForm start()
+    void start()
     {
         if (form != null)
             form.Dispose();
         form = new mainForm();
         form.Show();
         pump(300);
-        return form;
     }
 
     static void pump(int milliseconds)
