@@ -18,7 +18,7 @@ namespace WallManager
         }
 
         // Modifiers as RegisterHotKey takes them: Alt 1, Ctrl 2, Shift 4, Win 8. A key never chosen
-        // is saved as '\0'.
+        // is saved as '\0' and not registered.
         private void loadHotkey(string name, CheckBox alt, CheckBox ctrl, CheckBox shift, CheckBox win, TextBox key)
         {
             int modifier = (int)WallManager.Properties.Settings.Default[name + "ModifierHotkey"];
@@ -40,6 +40,9 @@ namespace WallManager
             WallManager.Properties.Settings.Default[name + "HotkeyChar"] = keyChar;
             if (main.hotkeys.ContainsKey(name))
                 main.hotkeys[name].Unregister();
+            main.hotkeys.Remove(name);
+            if (keyChar == '\0')
+                return;
             main.hotkeys[name] = new GlobalHotkey(modifier, Convert.ToInt32(keyChar), main);
             main.hotkeys[name].Register();
         }

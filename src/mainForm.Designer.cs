@@ -387,7 +387,7 @@ namespace WallManager
             this.wallpaperFolderWatcher.EnableRaisingEvents = true;
             this.wallpaperFolderWatcher.IncludeSubdirectories = true;
             this.wallpaperFolderWatcher.NotifyFilter = System.IO.NotifyFilters.FileName;
-            this.wallpaperFolderWatcher.Path = global::WallManager.Properties.Settings.Default.wallpaperRootFolder;
+            this.wallpaperFolderWatcher.Path = System.IO.Directory.Exists(global::WallManager.Properties.Settings.Default.wallpaperRootFolder) ? global::WallManager.Properties.Settings.Default.wallpaperRootFolder : "";
             this.wallpaperFolderWatcher.SynchronizingObject = this;
             this.wallpaperFolderWatcher.Created += new System.IO.FileSystemEventHandler(this.wallpaperFolderWatcher_Created);
             this.wallpaperFolderWatcher.Deleted += new System.IO.FileSystemEventHandler(this.wallpaperFolderWatcher_Deleted);

@@ -67,6 +67,7 @@ namespace WallManager
                 }
             }
             int total = bmpImage.Width * bmpImage.Height;
+            bmpImage.Dispose();
             red /= total;
             green /= total;
             blue /= total;
@@ -75,10 +76,10 @@ namespace WallManager
 
         private void setAeroGlassColor(Color color)
         {
-            // The colour is changed only when composition is on; a missing value converts to
-            // false.
+            // The colour is changed only when composition is on; a missing key or value converts
+            // to false.
             if (System.Convert.ToBoolean(
-                            Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\DWM").GetValue("Composition")))
+                            Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\DWM")?.GetValue("Composition")))
             {
                 try
                 {
@@ -131,17 +132,17 @@ namespace WallManager
                 return;
             if (MessageBox.Show("Delete " + wallpaperListBox.GetItemText(currentWallpaperIndex), "Delete", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {   // WallManager.Properties.Settings.Default["wallpaperRootFolder"] viene aggiunta al path del file
-                // Capture the index before nextWallpaper replaces currentWallpaperIndex, so the
-                // desktop moves to another image before this file is deleted. With only one row,
-                // nextWallpaper changes nothing.
-                int deletedItem = currentWallpaperIndex;
+                // Capture the row's id before nextWallpaper replaces currentWallpaperIndex and drops
+                // any row whose file is gone, so the desktop moves to another image before this
+                // file is deleted. With only one row, nextWallpaper changes nothing.
+                int deletedItem = (int)wallpaperListBox.GetItemValue(currentWallpaperIndex);
                 nextWallpaper();
                 try
                 {
                     // Rows hold paths relative to the root folder, so the root is prefixed again.
                     // The row itself is removed by the watcher's Deleted handler.
                     File.Delete((string)WallManager.Properties.Settings.Default["wallpaperRootFolder"] + "\\" +
-                        wallpaperDataSet.Wallpaper.FindByid((int)wallpaperListBox.GetItemValue(deletedItem)).path);
+                        wallpaperDataSet.Wallpaper.FindByid(deletedItem).path);
                 }
                 catch (Exception ex)
                 {
@@ -243,9 +244,10 @@ namespace WallManager
             }
             else
             {
-                // The file is no longer on disk: drop its row, update the count and pick another
-                // image.
+                // The file is no longer on disk: drop its row, let the index follow the list's
+                // current row, update the count and pick another image.
                 wallpaperDataSet.Wallpaper.FindByid((int)wallpaperListBox.SelectedValue).Delete();
+                currentWallpaperIndex = wallpaperBindingSource.Position;
                 aggiornaContatoreTotale();
                 nextWallpaper();
             }
@@ -294,7 +296,7 @@ namespace WallManager
             {
                 // The extension keeps its dot and is lower-cased, so entries in the '|'-separated
                 // filter setting must look like ".jpg".
-                String estenzione = filepath.Substring(filepath.LastIndexOf(".")).ToLower();
+                String estenzione = Path.GetExtension(filepath).ToLower();
                 if (filtro.Contains(estenzione))
                 { 
                     // Stored paths are relative to the root: with root C:\W, the file C:\W\a\b.jpg
@@ -348,7 +350,7 @@ namespace WallManager
             Text += WallManager.Properties.Settings.Default["version"];
             setWallpaperCheckBoxActive((string)WallManager.Properties.Settings.Default["wallpaperStyle"]);
             // Carica xml
-            if (File.Exists(Application.StartupPath + "\\" + xmlPath))
+            if (File.Exists(xmlPath))
             {
                 wallpaperDataSet.ReadXml(xmlPath);
                 aggiornaContatoreTotale();
@@ -363,7 +365,7 @@ namespace WallManager
             }
 
             // Setta hotkeys
-            if (((char)WallManager.Properties.Settings.Default["nextHotkeyChar"]).ToString().Length > 0)
+            if ((char)WallManager.Properties.Settings.Default["nextHotkeyChar"] != '\0')
             {
                 GlobalHotkey ghk;
                 ghk = new GlobalHotkey((int)WallManager.Properties.Settings.Default["nextModifierHotkey"],
@@ -372,7 +374,7 @@ namespace WallManager
                 hotkeys["next"].Register();
             }
 
-            if (((char)WallManager.Properties.Settings.Default["deleteHotkeyChar"]).ToString().Length > 0)
+            if ((char)WallManager.Properties.Settings.Default["deleteHotkeyChar"] != '\0')
             {
                 GlobalHotkey ghk;
                 ghk = new GlobalHotkey((int)WallManager.Properties.Settings.Default["deleteModifierHotkey"],
@@ -428,7 +430,8 @@ namespace WallManager
             WallManager.Properties.Settings.Default["timerInterval"] = timerNumericUpDown.Value;
             WallManager.Properties.Settings.Default.Save();
             wallpaperChangeTimer.Interval = (int)(60000 * (decimal)WallManager.Properties.Settings.Default["timerInterval"]);
-            wallpaperChangeTimer.Start();
+            if (timerCheckbox.Checked)
+                wallpaperChangeTimer.Start();
             //Serve ad evitare l'evidenziazione della casella
             timerNumericUpDown.TopLevelControl.Focus();
         }
@@ -505,7 +508,7 @@ namespace WallManager
                     // Screen coverage as a whole percent, truncated. At 1920x1080 (2,073,600 px),
                     // a 1280x720 image (921,600 px) gives 100*921600/2073600 = 44. Style 6 is
                     // chosen only when this is above autoStretchAmount.
-                    if (100 * imageArea / totalScreenArea > (int)WallManager.Properties.Settings.Default["autoStretchAmount"])
+                    if (100L * imageArea / totalScreenArea > (int)WallManager.Properties.Settings.Default["autoStretchAmount"])
                     {
                         autoWallpaperStyle = "6";
                     }
@@ -519,7 +522,7 @@ namespace WallManager
                 {
                     totalScreenArea = SystemInformation.PrimaryMonitorSize.Width * SystemInformation.PrimaryMonitorSize.Height;
                     imageArea = image.Width * image.Height;
-                    if (100 * imageArea / totalScreenArea < (int)WallManager.Properties.Settings.Default["autoCenterAmount"])
+                    if (100L * imageArea / totalScreenArea < (int)WallManager.Properties.Settings.Default["autoCenterAmount"])
                     {
                         autoWallpaperStyle = "0";
                     }
@@ -528,8 +531,10 @@ namespace WallManager
                 if (changeAeroColorCheckBox.Checked)
                 {
                     // Cambio colore Aero
-                    setAeroGlassColor(getDominantColor(image.GetThumbnailImage(image.Width / 2, image.Height / 2, null, IntPtr.Zero)));
+                    using (Image thumbnail = image.GetThumbnailImage(image.Width / 2, image.Height / 2, null, IntPtr.Zero))
+                        setAeroGlassColor(getDominantColor(thumbnail));
                 }
+                image.Dispose();
 
                 setWallpaperStyle();
                 setWallpaper((int)wallpaperListBox.SelectedValue);
@@ -560,6 +565,8 @@ namespace WallManager
             wallpaperDataSet.WallpaperRow deletedRow = wallpaperDataSet.Wallpaper.Where(q=>q.path == e.Name).FirstOrDefault();
             if (deletedRow != null)
                 wallpaperDataSet.Wallpaper.Rows.Remove(deletedRow);
+            // The positions after a removed row move up: the index follows the list's current row.
+            currentWallpaperIndex = wallpaperBindingSource.Position;
             wallpaperDataSet.WriteXml(xmlPath);
             aggiornaContatoreTotale();
         }

@@ -32,7 +32,8 @@ public class MainFormTests
         Settings.Default.Reset();
         Settings.Default.changeAtStartup = false;
         File.Delete(Settings.Default.xmlPath);
-        folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        // No dot in the folder's path, so that a file name without one has none in its path either.
+        folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
     }
 
@@ -215,6 +216,7 @@ public class MainFormTests
         picture("x.jpg", 4, 4, Color.Red);
         picture("sub/a.PNG", 4, 4, Color.Red);
         File.WriteAllText(Path.Combine(folder, "notes.txt"), "");
+        File.WriteAllText(Path.Combine(folder, "README"), "");
         start();
         choose("");
         Assert.AreEqual("", Settings.Default.wallpaperRootFolder);
@@ -230,6 +232,11 @@ public class MainFormTests
         start();
         CollectionAssert.AreEqual(new string[] { "sub/a.PNG", "x.jpg" }, listed());
         Assert.AreEqual("Totale: 2", total());
+
+        // The folder is gone by the next start: the program starts with the saved list.
+        Settings.Default.wallpaperRootFolder = Path.Combine(folder, "gone");
+        start();
+        CollectionAssert.AreEqual(new string[] { "sub/a.PNG", "x.jpg" }, listed());
     }
 
     [Test]
@@ -288,6 +295,16 @@ public class MainFormTests
         CollectionAssert.AreEqual(new string[] { "a.jpg", "c.jpg" }, listed());
         Assert.AreEqual("Totale: 2", total());
         Assert.IsTrue(File.Exists(desktopWallpaper()));
+
+        // Once more with two: a Delete then asks about the one left.
+        form.Dispose();
+        form = null;
+        File.Delete(Path.Combine(folder, "c.jpg"));
+        start();
+        trayNext();
+        Func<string> asked = answer(DialogResult.Cancel);
+        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        Assert.AreEqual("Delete a.jpg", asked());
     }
 
     [Test]
@@ -344,15 +361,36 @@ public class MainFormTests
         Assert.AreEqual(b, desktopWallpaper());
         Assert.IsFalse(File.Exists(Path.Combine(folder, "a.jpg")));
         Assert.IsTrue(waitFor(() => total() == "Totale: 1"));
+        asked = answer(DialogResult.Cancel);
+        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        Assert.AreEqual("Delete b.jpg", asked(), "the picture left");
+
+        // A picture gone from disk while the program was closed is met on the way: the file
+        // deleted is still the one asked about.
+        string c = picture("c.jpg", 4, 4, Color.Red);
+        Assert.IsTrue(waitFor(() => total() == "Totale: 2"));
+        form.Dispose();
+        form = null;
+        File.Delete(b);
+        start();
+        trayNext();
+        Assert.AreEqual(c, desktopWallpaper());
+        Func<string> error = null;
+        whenShown("MessageBoxForm", box => { box.DialogResult = DialogResult.OK; error = answer(DialogResult.OK); });
+        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        Assert.IsNull(error(), "no error");
+        Assert.IsFalse(File.Exists(c));
     }
 
     [Test]
     public void TimerChangesTheWallpaper()
     {
         startWith("a.jpg", "b.jpg");
+        System.Windows.Forms.Timer timer = control<System.Windows.Forms.Timer>("wallpaperChangeTimer");
+        control<NumericUpDown>("timerNumericUpDown").Value = 3;
+        Assert.IsFalse(timer.Enabled, "a new interval does not start a timer that is off");
         control<CheckBox>("timerCheckbox").Checked = true;
         control<NumericUpDown>("timerNumericUpDown").Value = 2;
-        System.Windows.Forms.Timer timer = control<System.Windows.Forms.Timer>("wallpaperChangeTimer");
         Assert.AreEqual(120000, timer.Interval);
         Assert.IsTrue(Settings.Default.timer);
         Assert.AreEqual(2m, Settings.Default.timerInterval);
@@ -367,6 +405,7 @@ public class MainFormTests
     [Test]
     public void HotkeysDialogRegistersAndWmHotkeyRunsThem()
     {
+        Settings.Default.nextHotkeyChar = 'M';
         Settings.Default.deleteHotkeyChar = 'D';
         startWith("a.jpg", "b.jpg");
         Hotkeys.GlobalHotkey old = form.hotkeys["next"];
@@ -405,9 +444,9 @@ public class MainFormTests
     [Test]
     public void AutoSizeChoosesTheStyleByTheScreenCovered()
     {
-        Size screen = SystemInformation.PrimaryMonitorSize;
         picture("a.png", 10, 10, Color.Red);
-        picture("b.png", screen.Width, screen.Height, Color.Red);
+        // As many pixels as a camera's photo: 100 times its area does not fit in an int.
+        picture("b.png", 6000, 4000, Color.Red);
         start();
         choose(folder);
         control<RadioButton>("fillRadioButton").PerformClick();
@@ -426,12 +465,12 @@ public class MainFormTests
         Assert.AreEqual(40, Settings.Default.autoStretchAmount);
         trayNext();
         Assert.AreEqual("10", desktopValue("WallpaperStyle"), "a small picture is not stretched");
-        trayNext();
-        Assert.AreEqual("6", desktopValue("WallpaperStyle"), "stretched");
-
-        Settings.Default.autoStretch = false;
         Settings.Default.autoCenter = true;
         Settings.Default.autoCenterAmount = 50;
+        trayNext();
+        Assert.AreEqual("6", desktopValue("WallpaperStyle"), "stretched, not centred");
+
+        Settings.Default.autoStretch = false;
         trayNext();
         Assert.AreEqual("0", desktopValue("WallpaperStyle"), "centred");
     }

@@ -152,7 +152,7 @@ namespace WallManager.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(".jpg|.jpeg|.png|.bmg|.gif|.tga")]
+        [global::System.Configuration.DefaultSettingValueAttribute(".jpg|.jpeg|.png|.bmp|.gif|.tga")]
         public string filter {
             get {
                 return ((string)(this["filter"]));
