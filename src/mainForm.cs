@@ -287,9 +287,11 @@ namespace WallManager
         // Mette in wallpaperListBox tutti i tipi di file desiderati
         private void scansioneRootFolder(string path)
         {
-            // Cleared first so a rescan does not duplicate rows. The result is also written to the
-            // XML file that is read at startup.
+            // Cleared first so a rescan does not duplicate rows, and the first row counts as the
+            // current one, as at startup. The result is also written to the XML file that is read
+            // at startup.
             wallpaperDataSet.Wallpaper.Clear();
+            currentWallpaperIndex = 0;
             List<String> filtro = new List<String>();
             filtro.AddRange((WallManager.Properties.Settings.Default["filter"] as string).Split('|'));
             foreach (String filepath in Directory.GetFiles(path, "*", SearchOption.AllDirectories))

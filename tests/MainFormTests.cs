@@ -237,6 +237,14 @@ public class MainFormTests
         Settings.Default.wallpaperRootFolder = Path.Combine(folder, "gone");
         start();
         CollectionAssert.AreEqual(new string[] { "sub/a.PNG", "x.jpg" }, listed());
+
+        // A shorter list chosen after a Next: a Delete asks about one of its pictures.
+        choose(folder);
+        trayNext();
+        choose(Path.Combine(folder, "sub"));
+        Func<string> asked = answer(DialogResult.Cancel);
+        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        Assert.AreEqual("Delete a.PNG", asked());
     }
 
     [Test]
