@@ -52,7 +52,7 @@ namespace WallManager
         /// Returns the mean red, green and blue over every pixel, not the most frequent colour. Two
         /// pixels (255,0,0) and (0,0,255) give (127,0,127) after integer division.
         /// </summary>
-        private Color getDominantColor(Image image)
+        private Color getAverageColor(Image image)
         {
             int red = 0, green = 0, blue = 0;
             Bitmap bmpImage = new Bitmap(image);
@@ -135,14 +135,14 @@ namespace WallManager
                 // Capture the row's id before nextWallpaper replaces currentWallpaperIndex and drops
                 // any row whose file is gone, so the desktop moves to another image before this
                 // file is deleted. With only one row, nextWallpaper changes nothing.
-                int deletedItem = (int)wallpaperListBox.GetItemValue(currentWallpaperIndex);
+                int deletedId = (int)wallpaperListBox.GetItemValue(currentWallpaperIndex);
                 nextWallpaper();
                 try
                 {
                     // Rows hold paths relative to the root folder, so the root is prefixed again.
                     // The row itself is removed by the watcher's Deleted handler.
                     File.Delete((string)WallManager.Properties.Settings.Default["wallpaperRootFolder"] + "\\" +
-                        wallpaperDataSet.Wallpaper.FindByid(deletedItem).path);
+                        wallpaperDataSet.Wallpaper.FindByid(deletedId).path);
                 }
                 catch (Exception ex)
                 {
@@ -305,9 +305,9 @@ namespace WallManager
                     // becomes a\b.jpg. This is the same form FileSystemWatcher reports in e.Name,
                     // which the watcher handlers look up.
                     String newPath = filepath.Remove(0, path.Length + 1); // elimina lo RootFolder, la data e il filename
-                    wallpaperDataSet.WallpaperRow item1 = wallpaperDataSet.Wallpaper.NewWallpaperRow();
-                    item1.path = newPath;
-                    wallpaperDataSet.Wallpaper.AddWallpaperRow(item1);
+                    wallpaperDataSet.WallpaperRow newRow = wallpaperDataSet.Wallpaper.NewWallpaperRow();
+                    newRow.path = newPath;
+                    wallpaperDataSet.Wallpaper.AddWallpaperRow(newRow);
                 }
             }
             aggiornaContatoreTotale();
@@ -534,7 +534,7 @@ namespace WallManager
                 {
                     // Cambio colore Aero
                     using (Image thumbnail = image.GetThumbnailImage(image.Width / 2, image.Height / 2, null, IntPtr.Zero))
-                        setAeroGlassColor(getDominantColor(thumbnail));
+                        setAeroGlassColor(getAverageColor(thumbnail));
                 }
                 image.Dispose();
 
@@ -553,11 +553,11 @@ namespace WallManager
 
         private void wallpaperFolderWatcher_Created(object sender, System.IO.FileSystemEventArgs e)
         {
-            wallpaperDataSet.WallpaperRow item1 = wallpaperDataSet.Wallpaper.NewWallpaperRow();
+            wallpaperDataSet.WallpaperRow newRow = wallpaperDataSet.Wallpaper.NewWallpaperRow();
             // e.Name is relative to the watched folder, subfolders included, matching the stored
             // form.
-            item1.path = e.Name;
-            wallpaperDataSet.Wallpaper.AddWallpaperRow(item1);
+            newRow.path = e.Name;
+            wallpaperDataSet.Wallpaper.AddWallpaperRow(newRow);
             wallpaperDataSet.WriteXml(xmlPath);
             aggiornaContatoreTotale();
         }
@@ -575,13 +575,13 @@ namespace WallManager
 
         private void wallpaperFolderWatcher_Renamed(object sender, System.IO.RenamedEventArgs e)
         {
-            wallpaperDataSet.WallpaperRow temp = wallpaperDataSet.Wallpaper.SingleOrDefault(q => q.path == e.OldName);
-            if (temp == null)
+            wallpaperDataSet.WallpaperRow renamedRow = wallpaperDataSet.Wallpaper.SingleOrDefault(q => q.path == e.OldName);
+            if (renamedRow == null)
                 return;
-            temp.BeginEdit();
-            temp.path = e.Name;
-            temp.AcceptChanges();
-            temp.EndEdit();
+            renamedRow.BeginEdit();
+            renamedRow.path = e.Name;
+            renamedRow.AcceptChanges();
+            renamedRow.EndEdit();
             wallpaperDataSet.WriteXml(xmlPath);
         }
 
