@@ -78,7 +78,7 @@ namespace WallManager
         {
             // The colour is changed only when composition is on; a missing key or value converts
             // to false.
-            if (System.Convert.ToBoolean(
+            if (Convert.ToBoolean(
                             Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\DWM")?.GetValue("Composition")))
             {
                 try
@@ -369,19 +369,15 @@ namespace WallManager
             // Setta hotkeys
             if ((char)WallManager.Properties.Settings.Default["nextHotkeyChar"] != '\0')
             {
-                GlobalHotkey ghk;
-                ghk = new GlobalHotkey((int)WallManager.Properties.Settings.Default["nextModifierHotkey"],
-                    Convert.ToInt32((char)WallManager.Properties.Settings.Default["nextHotkeyChar"]), this);
-                hotkeys.Add("next", ghk);
+                hotkeys.Add("next", new GlobalHotkey((int)WallManager.Properties.Settings.Default["nextModifierHotkey"],
+                    Convert.ToInt32((char)WallManager.Properties.Settings.Default["nextHotkeyChar"]), this));
                 hotkeys["next"].Register();
             }
 
             if ((char)WallManager.Properties.Settings.Default["deleteHotkeyChar"] != '\0')
             {
-                GlobalHotkey ghk;
-                ghk = new GlobalHotkey((int)WallManager.Properties.Settings.Default["deleteModifierHotkey"],
-                    Convert.ToInt32((char)WallManager.Properties.Settings.Default["deleteHotkeyChar"]), this);
-                hotkeys.Add("delete", ghk);
+                hotkeys.Add("delete", new GlobalHotkey((int)WallManager.Properties.Settings.Default["deleteModifierHotkey"],
+                    Convert.ToInt32((char)WallManager.Properties.Settings.Default["deleteHotkeyChar"]), this));
                 hotkeys["delete"].Register();
             }
 
