@@ -164,6 +164,11 @@ public class MainFormTests
         control<ToolStripMenuItem>("nextTrayMenuItem").PerformClick();
     }
 
+    void trayDelete()
+    {
+        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+    }
+
     static string desktopWallpaper()
     {
         StringBuilder path = new StringBuilder(260);
@@ -243,7 +248,7 @@ public class MainFormTests
         trayNext();
         choose(Path.Combine(folder, "sub"));
         Func<string> asked = answer(DialogResult.Cancel);
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         Assert.AreEqual("Delete a.PNG", asked());
     }
 
@@ -311,7 +316,7 @@ public class MainFormTests
         start();
         trayNext();
         Func<string> asked = answer(DialogResult.Cancel);
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         Assert.AreEqual("Delete a.jpg", asked());
     }
 
@@ -351,7 +356,7 @@ public class MainFormTests
     {
         start();
         Func<string> asked = answer(DialogResult.OK);
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         pump(300);
         Assert.IsNull(asked(), "an empty list asks nothing");
 
@@ -359,18 +364,18 @@ public class MainFormTests
         string b = picture("b.jpg", 4, 4, Color.Red);
         choose(folder);
         asked = answer(DialogResult.Cancel);
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         Assert.AreEqual("Delete a.jpg", asked());
         Assert.AreEqual(2, Directory.GetFiles(folder).Length);
 
         asked = answer(DialogResult.OK);
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         Assert.AreEqual("Delete a.jpg", asked());
         Assert.AreEqual(b, desktopWallpaper());
         Assert.IsFalse(File.Exists(Path.Combine(folder, "a.jpg")));
         Assert.IsTrue(waitFor(() => total() == "Totale: 1"));
         asked = answer(DialogResult.Cancel);
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         Assert.AreEqual("Delete b.jpg", asked(), "the picture left");
 
         // A picture gone from disk while the program was closed is met on the way: the file
@@ -385,7 +390,7 @@ public class MainFormTests
         Assert.AreEqual(c, desktopWallpaper());
         Func<string> error = null;
         whenShown("MessageBoxForm", box => { box.DialogResult = DialogResult.OK; error = answer(DialogResult.OK); });
-        control<ToolStripMenuItem>("deleteTrayMenuItem").PerformClick();
+        trayDelete();
         Assert.IsNull(error(), "no error");
         Assert.IsFalse(File.Exists(c));
     }
